@@ -1,0 +1,9 @@
+namespace IAStorCommon
+{
+    public enum AccelerationType
+    {
+        SRT,
+        Optane,
+        None
+    };
+}
