@@ -35,6 +35,7 @@ namespace IAStorCommon.Tests
         [InlineData(PhySpeedDomain.PhySpeed15GB, 1.5)]
         [InlineData(PhySpeedDomain.PhySpeed30GB, 3.0)]
         [InlineData(PhySpeedDomain.PhySpeed60GB, 6.0)]
+        [InlineData(PhySpeedDomain.PhySpeed120GB, 12.0)]
         [InlineData(PhySpeedDomain.PhySpeed25GB, 2.5)]
         [InlineData(PhySpeedDomain.PhySpeed50GB, 5.0)]
         [InlineData(PhySpeedDomain.PhySpeed80GB, 8.0)]

@@ -72,7 +72,7 @@ namespace IAStorCommon
                 case PhySpeedDomain.PhySpeed60GB:
                     return 6.0;
                 case PhySpeedDomain.PhySpeed120GB:
-                    return 16.0;
+                    return 12.0;
                 case PhySpeedDomain.PhySpeed25GB:
                     return 2.5;
                 case PhySpeedDomain.PhySpeed50GB:
